@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Ini;
 
 namespace GeoJeu2015
 {
@@ -340,6 +339,7 @@ namespace GeoJeu2015
         private void Form1_Load(object sender, EventArgs e)
         {
             pictureWorld.Paint += new PaintEventHandler(pictureWorld_Paint);
+            pictureWorld.MouseMove += new MouseEventHandler(pictureWorld_MouseMove);
             this.Controls.Add(pictureWorld);
         }
 
@@ -479,7 +479,7 @@ namespace GeoJeu2015
 
                           
 
-                                mesGlobalDonnees.tempstring = mesGlobalDonnees.CheminRepertoireCourantDrapeaux + "\\" + _MonPaysSurvole.GetNomValidePays(0).ToString() + ".bmp";
+                                mesGlobalDonnees.tempstring = Path.Combine(mesGlobalDonnees.CheminRepertoireCourantDrapeaux, _MonPaysSurvole.GetNomValidePays(0).ToString() + ".bmp");
                                 if (File.Exists(mesGlobalDonnees.tempstring) == true)
                                 {
                                     pictureDrapeau.Visible = true;
@@ -495,7 +495,7 @@ namespace GeoJeu2015
                                         l.GetNomValidePays(0).IndexOf("Lac") == -1)
                                 {
                                     pictureDrapeau.Visible = true;
-                                    pictureDrapeau.Image = Image.FromFile(mesGlobalDonnees.CheminRepertoireCourantDrapeaux + "\\" + "Default.bmp");
+                                    pictureDrapeau.Image = Image.FromFile(Path.Combine(mesGlobalDonnees.CheminRepertoireCourantDrapeaux, "Default.bmp"));
                                 }
                                 else
                                     if (l.GetNomValidePays(0).IndexOf("Lac") != -1)

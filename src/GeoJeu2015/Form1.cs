@@ -29,7 +29,7 @@ namespace GeoJeu2015
                     //Chaque pays de la liste sera étudié afin de savoir s'il peut etre proposé en fonction de
                     //son type (département, neutre par exemple) : En Mode régions
                     
-                    if (objPays.GetTypeDePays() == ObjPays.TypeDePays.T_READCOLONIE         // Colonie du type "pays"
+                    if (objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READNEUTRE          // Colonie du type "pays"
                         || objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READNEUTREDEP     // Pays neutre (départements)
                         || objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READNEUTREREG)    // Pays neutre (régions)
                     {
@@ -1009,6 +1009,117 @@ namespace GeoJeu2015
         {
             labelFranceVilles.BackColor = _CouleurFondBoutonOVEROFF;
         
+        }
+
+        private void labelScores_Click(object sender, EventArgs e)
+        {
+            //On sauvegarde l'état des options avant de les masquer
+            _bEtatlabelOptions = labelOptions.Visible;
+            _bEtatlabelOptionMarquerRegions = labelOptionMarquerRegions.Visible;
+            _bEtatlabelOptionIdentifierUE = labelOptionIdentifierUE.Visible;
+
+            labelOptions.Visible = false;
+            labelOptionMarquerRegions.Visible = false;
+            labelOptionIdentifierUE.Visible = false;
+
+            //Le tableau des scores prend la place des boutons des cartes
+            PartieGaucheAfficherLesScores(true);
+            ActualiseLesScores();
+        }
+
+        private void buttonRetourAccueil_Click(object sender, EventArgs e)
+        {
+            //On redonne aux options leur état d'avant le tableau des scores
+            labelOptions.Visible = _bEtatlabelOptions;
+            labelOptionMarquerRegions.Visible = _bEtatlabelOptionMarquerRegions;
+            labelOptionIdentifierUE.Visible = _bEtatlabelOptionIdentifierUE;
+
+            PartieGaucheAfficherLesScores(false);
+        }
+
+        private void PartieGaucheAfficherLesScores(bool bScores)
+        {
+            foreach (Control c in new Control[] {
+                labelScoreAfriqueText, labelScoreAfriqueValue, pictureScoreAfriqueBarGraph, pictureScoreAfriqueMarqueur,
+                labelScoreAmNordText, labelScoreAmNordValue, pictureScoreAmNordBarGraph, pictureScoreAmNordMarqueur,
+                labelScoreAmSudText, labelScoreAmSudValue, pictureScoreAmSudBarGraph, pictureScoreAmSudMarqueur,
+                labelScoreAsieText, labelScoreAsieValue, pictureScoreAsieBarGraph, pictureScoreAsieMarqueur,
+                labelScoreEuropeText, labelScoreEuropeValue, pictureScoreEuropeBarGraph, pictureScoreEuropeMarqueur,
+                labelScoreOceanieText, labelScoreOceanieValue, pictureScoreOceanieBarGraph, pictureScoreOceanieMarqueur,
+                labelScoreFranceRegionsOldText, labelScoreFranceRegionsOldValue, pictureScoreFranceRegionsOldBarGraph, pictureScoreFranceRegionsOldMarqueur,
+                labelScoreFranceRegionsNewText, labelScoreFranceRegionsNewValue, pictureScoreFranceRegionsNewBarGraph, pictureScoreFranceRegionsNewMarqueur,
+                labelScoreDepartementsText, labelScoreDepartementsValue, pictureScoreDepartementsBarGraph, pictureScoreDepartementsMarqueur,
+                labelScoreFranceVillesText, labelScoreFranceVillesValue, pictureScoreFranceVillesBarGraph, pictureScoreFranceVillesMarqueur,
+                buttonRetourAccueil, buttonResetHighscores })
+            {
+                c.Visible = bScores;
+            }
+
+            labelScores.Visible = !bScores;
+            PartieGaucheAfficherLesCartes(!bScores);
+        }
+
+        private void PartieGaucheAfficherLesCartes(bool bCartes)
+        {
+            foreach (Label l in new Label[] { labelAfrique, labelAmeriqueDuNord, labelAmeriqueDuSud, labelAsie, labelEurope, labelOceanie,
+                labelFranceRegions, labelFranceNewRegions, labelFranceDepartements, labelFranceVilles })
+            {
+                l.Visible = bCartes;
+            }
+        }
+
+        private void ActualiseLesScores()
+        {
+            ActualiseLeScore(EReferenceContinent.T_AFRIQUE, labelScoreAfriqueValue, pictureScoreAfriqueBarGraph, pictureScoreAfriqueMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_AMNORD, labelScoreAmNordValue, pictureScoreAmNordBarGraph, pictureScoreAmNordMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_AMSUD, labelScoreAmSudValue, pictureScoreAmSudBarGraph, pictureScoreAmSudMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_ASIE, labelScoreAsieValue, pictureScoreAsieBarGraph, pictureScoreAsieMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_EUROPE, labelScoreEuropeValue, pictureScoreEuropeBarGraph, pictureScoreEuropeMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_OCEANIE, labelScoreOceanieValue, pictureScoreOceanieBarGraph, pictureScoreOceanieMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_FRANCEREG, labelScoreFranceRegionsOldValue, pictureScoreFranceRegionsOldBarGraph, pictureScoreFranceRegionsOldMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_FRANCENEWREG, labelScoreFranceRegionsNewValue, pictureScoreFranceRegionsNewBarGraph, pictureScoreFranceRegionsNewMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_FRANCEDEP, labelScoreDepartementsValue, pictureScoreDepartementsBarGraph, pictureScoreDepartementsMarqueur);
+            ActualiseLeScore(EReferenceContinent.T_FRANCEVILLES, labelScoreFranceVillesValue, pictureScoreFranceVillesBarGraph, pictureScoreFranceVillesMarqueur);
+        }
+
+        private void ActualiseLeScore(EReferenceContinent RefCont, Label labelValue, PictureBox pictureBarGraph, PictureBox pictureMarqueur)
+        {
+            float Score = mesGlobalDonnees.liste_continents[(int)RefCont].GetHighscore();
+
+            //Un score négatif : carte jamais jouée ou record effacé
+            if (Score >= 0)
+                labelValue.Text = Math.Round(Score, 2) + " %";
+            else
+                labelValue.Text = "-";
+
+            //Le marqueur avance sur sa barre : 0 % à gauche, 100 % à droite
+            pictureMarqueur.Left = pictureBarGraph.Left + (int)((pictureBarGraph.Width - pictureMarqueur.Width) * Math.Max(Score, 0) / 100);
+        }
+
+        private void labelInformations_Click(object sender, EventArgs e)
+        {
+            bool bInfos = !labelTextInfos.Visible;
+
+            labelTextInfos.Visible = bInfos;
+            labelSiteInternet.Visible = bInfos;
+            labelResolution.Visible = bInfos;
+            labelSourcesInfos.Visible = bInfos;
+
+            //labelTextInfos prend la place des cartes et du logo France
+            PartieGaucheAfficherLesCartes(!bInfos);
+            pictureBoxFrance.Visible = !bInfos;
+
+            pictureWorld_ActualiseContinent();
+        }
+
+        private void labelCouleurFond_Click(object sender, EventArgs e)
+        {
+            if (_CouleurFond == Color.LightSteelBlue)
+                _CouleurFond = Color.White;
+            else
+                _CouleurFond = Color.LightSteelBlue;
+
+            pictureWorld_ActualiseContinent();
         }
 
 

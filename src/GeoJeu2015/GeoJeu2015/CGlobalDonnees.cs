@@ -57,10 +57,10 @@ namespace GeoJeu2015
                                     
             //RECUPERATION REPERTOIRES
             CheminRepertoireCourant = Directory.GetCurrentDirectory();
-            CheminRepertoireHighscores = CheminRepertoireCourant + "\\Highscores";
-            CheminRepertoireCourantDrapeaux = CheminRepertoireCourant + "\\Flags";
-            CheminFichierGeoJeuData = CheminRepertoireCourant + "\\GeoJeu2004v2011.geo";
-            CheminFichierHighscores = CheminRepertoireHighscores + "\\Highscores.txt";
+            CheminRepertoireHighscores = Path.Combine(CheminRepertoireCourant, "Highscores");
+            CheminRepertoireCourantDrapeaux = Path.Combine(CheminRepertoireCourant, "Flags");
+            CheminFichierGeoJeuData = Path.Combine(CheminRepertoireCourant, "GeoJeu2004v2011.geo");
+            CheminFichierHighscores = Path.Combine(CheminRepertoireHighscores, "Highscores.txt");
 
             if (File.Exists(CheminFichierHighscores) == false)
             {
@@ -74,7 +74,7 @@ namespace GeoJeu2015
                     fsOutPutFile.Dispose();
                 }          
 
-                string[] TabTemp ={ "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00" };
+                string[] TabTemp ={ "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00", "-1,00" };
                 File.WriteAllLines(CheminFichierHighscores, TabTemp);
             }
 
