@@ -64,7 +64,9 @@ namespace GeoJeu2015.Tests
             Application.DoEvents();
         }
 
-        public void Clic(string Nom) { Declenche(Controle<Control>(Nom), "OnClick", EventArgs.Empty); }
+        public void Clic(string Nom) { Declenche(Nom, "OnClick"); }
+
+        public void Declenche(string Nom, string Methode) { Declenche(Controle<Control>(Nom), Methode, EventArgs.Empty); }
 
         public void Survol(Point Position)
         {
@@ -78,12 +80,34 @@ namespace GeoJeu2015.Tests
             return Continent(Ref).liste_pays_du_continent.Single(p => p.GetNomValidePays(0) == Nom);
         }
 
-        //Le centre d'un pays, en pixels de la carte (et de son image BM)
-        public Point Centre(EReferenceContinent Ref, string Nom)
+        //Un point du rectangle d'un pays (0.5, 0.5 : son centre), en pixels de la carte et de son image BM
+        public Point Position(EReferenceContinent Ref, string Nom, float Fx = 0.5f, float Fy = 0.5f)
         {
             var Anneau = Pays(Ref, Nom).GetListeDePointsDuPaysZoomDuPaysPourContinent()[0];
             float Zoom = Continent(Ref).CoefficientZoom;
-            return new Point((int)(Anneau.Average(p => p.X) * Zoom), (int)(Anneau.Average(p => p.Y) * Zoom));
+            float XMin = Anneau.Min(p => p.X), YMin = Anneau.Min(p => p.Y);
+            return new Point((int)((XMin + Fx * (Anneau.Max(p => p.X) - XMin)) * Zoom), (int)((YMin + Fy * (Anneau.Max(p => p.Y) - YMin)) * Zoom));
+        }
+
+        //Répond à la question en cours dans listPaysPossibles, juste ou faux ; rend le pays demandé
+        public ObjPays Repondre(bool Juste)
+        {
+            var Demande = (ObjPays)Champ("_JeuMonPaysATrouver");
+            var Liste = Controle<ListBox>("listPaysPossibles");
+            Liste.SelectedItem = Juste ? Demande.GetNomValidePays(0)
+                : Liste.Items.Cast<string>().First(n => n != Demande.GetNomValidePays(0) && !n.Equals(Liste.SelectedItem));
+            Application.DoEvents();
+            return Demande;
+        }
+
+        //Joue une partie jusqu'au bout avec ce nombre de bonnes réponses ; rend le nombre de questions
+        public int JouerJusquAuBout(string Bouton, int BonnesReponses)
+        {
+            Clic(Bouton);
+            int Questions = 0;
+            while (Visible("listPaysPossibles"))
+                Repondre(Questions++ < BonnesReponses);
+            return Questions;
         }
 
         public Color Pixel(Point Position) { return Fenetre.BM.GetPixel(Position.X, Position.Y); }
