@@ -599,7 +599,6 @@ namespace GeoJeu2015
                             if (l - (m - Y) * (x - l) / (y - m) >= X)
                             {
                                 p = !p; // on renverse quand on rencontre un segment approprié
-                                break;
                             }
 
                     }

@@ -297,6 +297,8 @@ namespace GeoJeu2015
         private void listPaysPossibles_SelectedIndexChanged(object sender, EventArgs e)
         {
             
+            //Vider la liste au début d'une partie passe ici sans pays sélectionné : pas de réponse
+            if (listPaysPossibles.SelectedItem == null) return;
             
             //On test si le pays proposé et le pays sélectionné.
             if (_JeuMonPaysATrouver.GetNomValidePays(0) == listPaysPossibles.SelectedItem.ToString())

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -60,6 +61,12 @@ namespace GeoJeu2015.Tests
                 Jeu.Survol(Jeu.Position(Europe, "Allemagne"));
                 Assert.Equal("Allemagne", Jeu.Texte("labelNomPays"));
                 Assert.Equal(new Size(60, 40), Jeu.Controle<PictureBox>("pictureDrapeau").Image.Size);
+
+                //Un pays en losange : à gauche de son bord oblique, la souris n'est pas dessus
+                var Losange = new ObjPays();
+                Losange.AddPointsToPaysZoomDuPaysPourContinent(new List<PointF> { new PointF(0, 5), new PointF(5, 0), new PointF(10, 5), new PointF(5, 10) });
+                Assert.False(Losange.PointPasseAppartientauPays(1, 3));
+                Assert.True(Losange.PointPasseAppartientauPays(3, 3));
 
                 //La mer
                 Jeu.Survol(new Point(2, 2));
@@ -184,11 +191,25 @@ namespace GeoJeu2015.Tests
                 AssertCouleur(Color.LightSteelBlue, Jeu.Pixel(Jeu.Position(Europe, "Allemagne")));
                 Jeu.Clic("labelZoom");
                 Assert.True(PixelsDessines(Jeu) > 2 * Avant);
+                Assert.Equal(Etendue(Jeu.Pays(Europe, "France").GetListeDePointsZoomDuPays()), Coordonnees(Jeu));
 
                 Jeu.Clic("labelAfficherContinent");
                 AssertCouleur(Color.DarkTurquoise, Jeu.Pixel(Jeu.Position(Europe, "France")));
                 AssertCouleur(Color.PaleTurquoise, Jeu.Pixel(Jeu.Position(Europe, "Allemagne")));
+                Assert.Equal(Etendue(Jeu.Continent(Europe).liste_pays_du_continent.SelectMany(p => p.GetListeDePointsDuPaysZoomDuPaysPourContinent())), Coordonnees(Jeu));
             }
+        }
+
+        //Les extrêmes des points zoomés, dans l'ordre des labels XMin, XMax, YMin, YMax
+        static string[] Etendue(IEnumerable<List<PointF>> Anneaux)
+        {
+            var Points = Anneaux.SelectMany(a => a).ToList();
+            return new[] { Points.Min(p => p.X), Points.Max(p => p.X), Points.Min(p => p.Y), Points.Max(p => p.Y) }.Select(v => v.ToString()).ToArray();
+        }
+
+        static string[] Coordonnees(FenetreDeJeu Jeu)
+        {
+            return new[] { "labelPosXMin", "labelPosXMax", "labelPosYMin", "labelPosYMax" }.Select(Jeu.Texte).ToArray();
         }
 
         static int PixelsDessines(FenetreDeJeu Jeu)

@@ -60,7 +60,7 @@ namespace GeoJeu2015.Tests
         //Les événements passent par les méthodes protégées des contrôles, comme un clic de l'utilisateur
         static void Declenche(Control Cible, string Methode, EventArgs Args)
         {
-            typeof(Control).GetMethod(Methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Cible, new object[] { Args });
+            Cible.GetType().GetMethod(Methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Cible, new object[] { Args });
             Application.DoEvents();
         }
 

@@ -74,6 +74,14 @@ namespace GeoJeu2015.Tests
                 Assert.True(Jeu.Visible("buttonJeuCommencer"));
                 Assert.True(Jeu.Visible("buttonJeu20Pays"));
                 Assert.Equal(Color.DarkTurquoise.ToArgb(), Jeu.Pixel(Jeu.Position(EReferenceContinent.T_EUROPE, "France")).ToArgb());
+
+                //Une nouvelle partie vide la liste où la réponse d'avant reste choisie : Windows déclenche alors
+                //SelectedIndexChanged sans pays sélectionné, ce qui n'est pas une réponse
+                Jeu.Clic("buttonJeuCommencer");
+                var Demande = Jeu.Champ("_JeuMonPaysATrouver");
+                Jeu.Declenche("listPaysPossibles", "OnSelectedIndexChanged");
+                Assert.Same(Demande, Jeu.Champ("_JeuMonPaysATrouver"));
+                Assert.Equal(ObjPays.EtatPossibleModeJeu.R_A_TROUVER, ((ObjPays)Demande).GetParticulariteModeJeu());
             }
         }
 

@@ -279,10 +279,10 @@ namespace GeoJeu2015
                 foreach (Point TabTemp in ListeDePoints)
                 {
                     tempList.Add(new PointF((float)(TabTemp.X - DecalageHorizontal), (float)(TabTemp.Y - DecalageVertical)));
-                    ObjTempPays.SetPointXMaxZoom(Math.Max(ObjTempPays.GetPointXMax(), (float)(TabTemp.X - DecalageHorizontal)));
-                    ObjTempPays.SetPointYMaxZoom(Math.Max(ObjTempPays.GetPointYMax(), (float)(TabTemp.Y - DecalageVertical)));
-                    ObjTempPays.SetPointXMinZoom(Math.Min(ObjTempPays.GetPointXMin(), (float)(TabTemp.X - DecalageHorizontal)));
-                    ObjTempPays.SetPointYMinZoom(Math.Min(ObjTempPays.GetPointYMin(), (float)(TabTemp.Y - DecalageVertical)));
+                    ObjTempPays.SetPointXMaxZoom(Math.Max(ObjTempPays.GetPointXMaxZoom(), (float)(TabTemp.X - DecalageHorizontal)));
+                    ObjTempPays.SetPointYMaxZoom(Math.Max(ObjTempPays.GetPointYMaxZoom(), (float)(TabTemp.Y - DecalageVertical)));
+                    ObjTempPays.SetPointXMinZoom(Math.Min(ObjTempPays.GetPointXMinZoom(), (float)(TabTemp.X - DecalageHorizontal)));
+                    ObjTempPays.SetPointYMinZoom(Math.Min(ObjTempPays.GetPointYMinZoom(), (float)(TabTemp.Y - DecalageVertical)));
                 }
 
                 ObjTempPays.AddPointsToPaysZoomDuPays(tempList);
@@ -377,10 +377,10 @@ namespace GeoJeu2015
                     {
                         tempList.Add(new PointF((float)(TabTemp.X - DecalageHorizontal), (float)(TabTemp.Y - DecalageVertical)));
 
-                        ObjTempContinent.SetPointXMaxZoom(Math.Max(ObjTempContinent.GetPointXMax(), (float)(TabTemp.X - DecalageHorizontal)));
-                        ObjTempContinent.SetPointYMaxZoom(Math.Max(ObjTempContinent.GetPointYMax(), (float)(TabTemp.Y - DecalageVertical)));
-                        ObjTempContinent.SetPointXMinZoom(Math.Min(ObjTempContinent.GetPointXMin(), (float)(TabTemp.X - DecalageHorizontal)));
-                        ObjTempContinent.SetPointYMinZoom(Math.Min(ObjTempContinent.GetPointYMin(), (float)(TabTemp.Y - DecalageVertical)));
+                        ObjTempContinent.SetPointXMaxZoom(Math.Max(ObjTempContinent.GetPointXMaxZoom(), (float)(TabTemp.X - DecalageHorizontal)));
+                        ObjTempContinent.SetPointYMaxZoom(Math.Max(ObjTempContinent.GetPointYMaxZoom(), (float)(TabTemp.Y - DecalageVertical)));
+                        ObjTempContinent.SetPointXMinZoom(Math.Min(ObjTempContinent.GetPointXMinZoom(), (float)(TabTemp.X - DecalageHorizontal)));
+                        ObjTempContinent.SetPointYMinZoom(Math.Min(ObjTempContinent.GetPointYMinZoom(), (float)(TabTemp.Y - DecalageVertical)));
                     }
 
                     objTempPays.AddPointsToPaysZoomDuPaysPourContinent(tempList);
