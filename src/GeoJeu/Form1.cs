@@ -259,6 +259,7 @@ namespace GeoJeu2015
                                  }
                              }
                          }
+                         newPen.Dispose();
                      }
                  }
                  else
@@ -287,15 +288,15 @@ namespace GeoJeu2015
                          }
                          else if (l.GetParticulariteModeJeu() == ObjPays.EtatPossibleModeJeu.R_DECORSTYPE2)
                          {
-                             myFillBrush.Color = _CouleurStateDecors1;
+                             myFillBrush.Color = _CouleurStateDecors2;
                          }
                          else if (l.GetParticulariteModeJeu() == ObjPays.EtatPossibleModeJeu.R_DECORSTYPE3)
                          {
-                             myFillBrush.Color = _CouleurStateDecors1;
+                             myFillBrush.Color = _CouleurStateDecors3;
                          }
                          else if (l.GetParticulariteModeJeu() == ObjPays.EtatPossibleModeJeu.R_DECORSTYPE4)
                          {
-                             myFillBrush.Color = _CouleurStateDecors1;
+                             myFillBrush.Color = _CouleurStateDecors4;
                          }
                          else if (l.GetParticulariteModeJeu() == ObjPays.EtatPossibleModeJeu.R_LACS)
                          {
@@ -484,6 +485,7 @@ namespace GeoJeu2015
                                 {
                                     pictureDrapeau.Visible = true;
                                     Bitmap TempBm = new Bitmap(mesGlobalDonnees.tempstring);
+                                    if (pictureDrapeau.Image != null) pictureDrapeau.Image.Dispose();
                                     pictureDrapeau.Image = new Bitmap(TempBm);
                                     TempBm.Dispose();
                                 }
@@ -495,7 +497,10 @@ namespace GeoJeu2015
                                         l.GetNomValidePays(0).IndexOf("Lac") == -1)
                                 {
                                     pictureDrapeau.Visible = true;
-                                    pictureDrapeau.Image = Image.FromFile(Path.Combine(mesGlobalDonnees.CheminRepertoireCourantDrapeaux, "Default.bmp"));
+                                    Bitmap TempBm = new Bitmap(Path.Combine(mesGlobalDonnees.CheminRepertoireCourantDrapeaux, "Default.bmp"));
+                                    if (pictureDrapeau.Image != null) pictureDrapeau.Image.Dispose();
+                                    pictureDrapeau.Image = new Bitmap(TempBm);
+                                    TempBm.Dispose();
                                 }
                                 else
                                     if (l.GetNomValidePays(0).IndexOf("Lac") != -1)

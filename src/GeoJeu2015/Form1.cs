@@ -447,7 +447,7 @@ namespace GeoJeu2015
                 labelAfficherContinent.Text = "Affichage des Pays";
                 
                 //On modifie la couleur de fond du bouton
-                labelAfficherContinent.BackColor = _CouleurFondBoutonON;
+                labelAfficherContinent.BackColor = _CouleurFondBoutonOFF;
  
                 //On active l'accès au zoom
                 labelZoom.Enabled = true;
@@ -511,6 +511,11 @@ namespace GeoJeu2015
             //Affichage du Monde.
             pictureWorld_ActualiseContinent();
 
+            if (mesGlobalDonnees.Mode1024x768 == false)
+            {
+                labelNomPays.Location = new Point(pictureDrapeau.Location.X + pictureDrapeau.Width + 10,
+                    pictureDrapeau.Location.Y + 20);
+            }
 
   }
 

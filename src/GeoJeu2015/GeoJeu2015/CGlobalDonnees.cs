@@ -313,7 +313,8 @@ namespace GeoJeu2015
             ObjTempContinent.SetNomValideContinent(GetNomValide(linesDecodees[repere + 1]), GetNomValide(linesDecodees[repere + 2]));
             ObjTempContinent.SetInformations(linesDecodees[repere + 3], linesDecodees[repere + 4], linesDecodees[repere + 5], linesDecodees[repere + 6], linesDecodees[repere + 7]);
             ObjTempContinent.SetRefContinent((EReferenceContinent)Convert.ToInt32(linesDecodees[repere + 8]));
-            ObjTempContinent.SetHighscore((float)Convert.ToDouble(EnsembleDesScores[(int)ObjTempContinent.GetRefContinent()]));
+            //Les scores s'écrivent avec une virgule ("-1,00") ou un point : on les lit de la même façon quelle que soit la culture
+            ObjTempContinent.SetHighscore((float)Convert.ToDouble(EnsembleDesScores[(int)ObjTempContinent.GetRefContinent()].Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture));
             ObjTempContinent.SetNombrePays(Convert.ToInt32(linesDecodees[repere + 9]));
             ObjTempContinent.SetNombrePaysHorsLacs(Convert.ToInt32(linesDecodees[repere + 9]));
             ObjTempContinent.SetNombrePaysADecouvrir(Convert.ToInt32(linesDecodees[repere + 9]));

@@ -93,8 +93,6 @@ namespace GeoJeu2015
             listResultats.Size = new Size(listPaysPossibles.Size.Width, 214);
             listResultats.Visible = false;
 
-            labelDebug.Size = new Size(labelCouleurGris.Size.Width * 2, 20);
-            labelDebug.Location = new Point(labelCouleurGris.Location.X, labelCouleurGris.Location.Y - labelDebug.Size.Height - 50);
             labelDebug.BackColor = _CouleurFondBoutonOFF;
             labelDebug.Tag = "0";
 
@@ -225,6 +223,8 @@ namespace GeoJeu2015
             labelInformations.Size = new Size(labelCouleurVerte.Size.Width, labelCouleurVerte.Size.Height);
 
             labelCouleurGris.Location = new Point((pictureWorld.Location.X - labelCouleurGris.Size.Width*7)/2, pictureWorld.Location.Y + pictureWorld.Size.Height - labelCouleurGris.Size.Height);
+            labelDebug.Size = new Size(labelCouleurGris.Size.Width * 2, 20);
+            labelDebug.Location = new Point(labelCouleurGris.Location.X, labelCouleurGris.Location.Y - labelDebug.Size.Height - 50);
             labelCouleurBleue.Location = new Point(labelCouleurGris.Location.X + labelCouleurGris.Width+2, labelCouleurGris.Location.Y);
             labelCouleurVerte.Location = new Point(labelCouleurBleue.Location.X + labelCouleurBleue.Width + 2, labelCouleurGris.Location.Y);
             labelCouleurJaune.Location = new Point(labelCouleurVerte.Location.X + labelCouleurVerte.Width + 2, labelCouleurVerte.Location.Y);
