@@ -187,12 +187,12 @@ namespace GeoJeu2015
             ObjTempPays.SetPopulation(GetNomValide(linesDecodees[repere + 7]));
             ObjTempPays.SetNombreFrontieres(Convert.ToInt32(linesDecodees[repere + 9]));            
             
-            int NombreDePoints = 0;
+            int NombreDIles = 0;
             int NumFrontiere = 0;
             int repereTemp = repere + 10;
-            List<Point> tempPointsTog = new List<Point>();
-            List<List<Point>> tempPointsTog2 = new List<List<Point>>();
-            Point tempTransf = new Point();
+            List<Point> PointsDuContourPrincipal = new List<Point>();
+            List<List<Point>> ListeDesContours = new List<List<Point>>();
+            Point PremierPoint = new Point();
 
             for (int cpt = 0; cpt < ObjTempPays.GetNombreFrontieres(); cpt++)
             {
@@ -215,12 +215,12 @@ namespace GeoJeu2015
 
                             if (ObjTempPays.GetSensFrontiere(NumFrontiere) == ESensFrontiere.SENS_INVERSE || ObjTempPays.GetSensFrontiere(NumFrontiere) == ESensFrontiere.SENS_INVERSEMARQUE) objTempFrontiere.GetListeDePointsDeLaFrontiere().Reverse();
 
-                            tempTransf = objTempFrontiere.GetListeDePointsDeLaFrontiere().ElementAt(0);
+                            PremierPoint = objTempFrontiere.GetListeDePointsDeLaFrontiere().ElementAt(0);
                             objTempFrontiere.GetListeDePointsDeLaFrontiere().RemoveAt(0);
 
-                            tempPointsTog.AddRange(objTempFrontiere.GetListeDePointsDeLaFrontiere());
+                            PointsDuContourPrincipal.AddRange(objTempFrontiere.GetListeDePointsDeLaFrontiere());
 
-                            objTempFrontiere.GetListeDePointsDeLaFrontiere().Insert(0, tempTransf);
+                            objTempFrontiere.GetListeDePointsDeLaFrontiere().Insert(0, PremierPoint);
 
                             if (ObjTempPays.GetSensFrontiere(NumFrontiere) != ESensFrontiere.SENS_INVERSE && ObjTempPays.GetSensFrontiere(NumFrontiere) != ESensFrontiere.SENS_INVERSEMARQUE) break;
 
@@ -228,16 +228,16 @@ namespace GeoJeu2015
                         }
                         else
                         {                            
-                            if (NombreDePoints == 0) tempPointsTog2.Add(tempPointsTog);
+                            if (NombreDIles == 0) ListeDesContours.Add(PointsDuContourPrincipal);
 
-                            tempTransf = objTempFrontiere.GetListeDePointsDeLaFrontiere().ElementAt(0);
+                            PremierPoint = objTempFrontiere.GetListeDePointsDeLaFrontiere().ElementAt(0);
                             objTempFrontiere.GetListeDePointsDeLaFrontiere().RemoveAt(0);
                             ObjTempPays.SetNombrePoints(ObjTempPays.GetNombrePoints() + objTempFrontiere.GetNombrePoints());
                                                                                     
-                            tempPointsTog2.Add(objTempFrontiere.GetListeDePointsDeLaFrontiere());
-                            objTempFrontiere.GetListeDePointsDeLaFrontiere().Insert(0, tempTransf);
+                            ListeDesContours.Add(objTempFrontiere.GetListeDePointsDeLaFrontiere());
+                            objTempFrontiere.GetListeDePointsDeLaFrontiere().Insert(0, PremierPoint);
 
-                            NombreDePoints++;
+                            NombreDIles++;
                         }
        
                         break;
@@ -247,13 +247,13 @@ namespace GeoJeu2015
                 NumFrontiere++;
             }
 
-            if (NombreDePoints == 0)
+            if (NombreDIles == 0)
             {
-                ObjTempPays.AddPointsToPays(tempPointsTog);
+                ObjTempPays.AddPointsToPays(PointsDuContourPrincipal);
             }
             else
             {
-                foreach (List<Point> Liste in tempPointsTog2)
+                foreach (List<Point> Liste in ListeDesContours)
                 {
                     ObjTempPays.AddPointsToPays(Liste);
                 }
@@ -387,8 +387,8 @@ namespace GeoJeu2015
                     objTempPays.AddPointsToPaysZoomDuPaysPourContinent(tempList);
                 }
 
-                objTempPays.AddZoomHDeLaFrontiereToPays(DecalageHorizontal);
-                objTempPays.AddZoomVDeLaFrontiereToPays(DecalageVertical);
+                objTempPays.AddDecalageHDeLaFrontiereToPays(DecalageHorizontal);
+                objTempPays.AddDecalageVDeLaFrontiereToPays(DecalageVertical);
             }
 
             liste_continents.Add(ObjTempContinent);
@@ -398,27 +398,27 @@ namespace GeoJeu2015
 
         public string RenvoieChaineDecryptee(string temp)
         {
-            string ChaineAEncrypter = temp;
+            string ChaineADecrypter = temp;
             int cpt = 0;
             string tempModif = "";
             int Index = 0;
 
-            for (cpt = 0; cpt < ChaineAEncrypter.Length; cpt++)
+            for (cpt = 0; cpt < ChaineADecrypter.Length; cpt++)
             {
-                tempModif = ChaineAEncrypter[cpt].ToString();
+                tempModif = ChaineADecrypter[cpt].ToString();
                 Index = AlphabetModifie.IndexOf(tempModif);
 
                 if (Index != -1)
                 {
-                    ChaineAEncrypter = ChaineAEncrypter.Insert(cpt + 1, AlphabetNormal.Substring(Index, 1));
-                    ChaineAEncrypter = ChaineAEncrypter.Remove(cpt, 1);
+                    ChaineADecrypter = ChaineADecrypter.Insert(cpt + 1, AlphabetNormal.Substring(Index, 1));
+                    ChaineADecrypter = ChaineADecrypter.Remove(cpt, 1);
                 }
 
                 tempModif = AlphabetModifie.Substring(AlphabetModifie.Length - 1);
                 AlphabetModifie = tempModif + AlphabetModifie.Substring(0, AlphabetModifie.Length - 1);
             }
 
-            return ChaineAEncrypter;
+            return ChaineADecrypter;
         }
                 
         //RETAIRE LE "@" DES CHAINES

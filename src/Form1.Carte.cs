@@ -253,7 +253,7 @@ namespace GeoJeu2015
                                      
                                      foreach (Point pt in p._ListeDesFrontieresDuPays[m].GetListeDePointsDeLaFrontiere())
                                      {
-                                         maliste.Add(new PointF(pt.X - p._CoefHDeLaFrontiereDuPays, pt.Y - p._CoefVDeLaFrontiereDuPays));
+                                         maliste.Add(new PointF(pt.X - p._DecalageHDeLaFrontiereDuPays, pt.Y - p._DecalageVDeLaFrontiereDuPays));
                                      }
                                      g.DrawLines(newPen, maliste.ToArray());
                                  }
@@ -264,15 +264,15 @@ namespace GeoJeu2015
                  }
                  else
                  {
-                     ObjPays labasedesdonnees = new ObjPays();
-                     Boolean  TrouveLaBase = false;
+                     ObjPays lePaysATrouver = new ObjPays();
+                     Boolean  TrouveLePaysATrouver = false;
 
                      foreach (ObjPays l in _MonContinentActif.liste_pays_du_continent)
                      {
                          if (l.GetParticulariteModeJeu() == ObjPays.EtatPossibleModeJeu.R_A_TROUVER)
                          {
-                             labasedesdonnees = l;
-                             TrouveLaBase = true;
+                             lePaysATrouver = l;
+                             TrouveLePaysATrouver = true;
                          }
                          else if (l.GetParticulariteModeJeu() == ObjPays.EtatPossibleModeJeu.R_DEJA_REUSSI)
                          {
@@ -317,11 +317,11 @@ namespace GeoJeu2015
                              g.DrawPolygon(myBlackPen, i.ToArray());
                          }
                      }
-                     if  (TrouveLaBase == true)
+                     if  (TrouveLePaysATrouver == true)
                      {
                          myBlackPen.Color    = _JeuContourPaysATrouver;
                          myFillBrush.Color   = _JeuCouleurFondPaysATrouver;
-                         foreach (List<PointF> i in labasedesdonnees.GetListeDePointsDuPaysZoomDuPaysPourContinent())
+                         foreach (List<PointF> i in lePaysATrouver.GetListeDePointsDuPaysZoomDuPaysPourContinent())
                          {
                              g.FillPolygon(myFillBrush, i.ToArray());
                              g.DrawPolygon(myBlackPen, i.ToArray());
@@ -349,7 +349,7 @@ namespace GeoJeu2015
         
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonPaysSuivant_Click(object sender, EventArgs e)
         {
             _ModeContinent = false;
             

@@ -119,7 +119,7 @@ namespace GeoJeu2015
             this.buttonPaysSuivant.Name = "buttonPaysSuivant";
             this.buttonPaysSuivant.Size = new System.Drawing.Size(90, 25);
             this.buttonPaysSuivant.Text = "Suivant";
-            this.buttonPaysSuivant.Click += new System.EventHandler(this.button1_Click);
+            this.buttonPaysSuivant.Click += new System.EventHandler(this.buttonPaysSuivant_Click);
             // 
             // labelPosXMax
             // 
@@ -325,7 +325,7 @@ namespace GeoJeu2015
             // labelAmeriqueDuNord
             // 
             this.labelAmeriqueDuNord.Name = "labelAmeriqueDuNord";
-            this.labelAmeriqueDuNord.Click += new System.EventHandler(this.labelAmeriqueduNord_Click);
+            this.labelAmeriqueDuNord.Click += new System.EventHandler(this.labelAmeriqueDuNord_Click);
             this.labelAmeriqueDuNord.MouseEnter += new System.EventHandler(this.labelAmeriqueDuNord_MouseEnter);
             this.labelAmeriqueDuNord.MouseLeave += new System.EventHandler(this.labelAmeriqueDuNord_MouseLeave);
             // 

@@ -544,7 +544,7 @@ namespace GeoJeu2015
         }
 
 
-        private void labelAmeriqueduNord_Click(object sender, EventArgs e)
+        private void labelAmeriqueDuNord_Click(object sender, EventArgs e)
         {
             MetAJourContexte(EReferenceContinent.T_AMNORD, 1, false, false);
             

@@ -6,9 +6,9 @@ namespace GeoJeu2015
     public partial class Form1 : Form
     {
 
-        public Form1(CGlobalDonnees pMyObject) : this()
+        public Form1(CGlobalDonnees pGlobalDonnees) : this()
         {
-            mesGlobalDonnees = pMyObject;
+            mesGlobalDonnees = pGlobalDonnees;
 
             BM = new Bitmap(mesGlobalDonnees.DessinXMax, mesGlobalDonnees.DessinYMax);
 

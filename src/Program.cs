@@ -327,8 +327,8 @@ namespace GeoJeu2015
         private float _XMinZoom, _XMaxZoom, _YMinZoom, _YMaxZoom;
         private int _CouleurSpeciale = -1;
         private int _CouleurSpecialePourOptions = -1;
-        public float _CoefHDeLaFrontiereDuPays;
-        public float _CoefVDeLaFrontiereDuPays;
+        public float _DecalageHDeLaFrontiereDuPays;
+        public float _DecalageVDeLaFrontiereDuPays;
         //Types des pays et type de pays pour l'interface utilisateur
         public enum TypeDePays
         {
@@ -507,15 +507,15 @@ namespace GeoJeu2015
         {
             _ListeDesSensDesFrontieresDuPays.Add(sens);
         }
-        //ajout du coef de zoom H de la frontiere du pays
-        public void AddZoomHDeLaFrontiereToPays(float zoom)
+        //ajout du décalage H du continent pour la frontiere du pays
+        public void AddDecalageHDeLaFrontiereToPays(float decalage)
         {
-            _CoefHDeLaFrontiereDuPays = zoom;
+            _DecalageHDeLaFrontiereDuPays = decalage;
         }
-        //ajout du coef de zoom V de la frontiere du pays
-        public void AddZoomVDeLaFrontiereToPays(float zoom)
+        //ajout du décalage V du continent pour la frontiere du pays
+        public void AddDecalageVDeLaFrontiereToPays(float decalage)
         {
-            _CoefVDeLaFrontiereDuPays = zoom;
+            _DecalageVDeLaFrontiereDuPays = decalage;
         }
         //Ajout d'une liste de points + points Zoom à la liste des points du pays
         public void AddPointsToPays(List<Point> listeDePoints)
