@@ -42,14 +42,14 @@ namespace GeoJeu2015
             // GESTION DIMENSION ECRAN
             if (Screen.PrimaryScreen.Bounds.Width < 1025)
             {
-                DessinXMax = 540;
-                DessinYMax = 666;
+                DessinXMax = (int)ETaillesCibles.LargeurPictureBox1024;
+                DessinYMax = (int)ETaillesCibles.HauteurPictureBox768;
                 Mode1024x768 = true;
             }
             else
             {
-                DessinXMax = 766;
-                DessinYMax = 666;
+                DessinXMax = (int)ETaillesCibles.LargeurPictureBox;
+                DessinYMax = (int)ETaillesCibles.HauteurPictureBox;
             }
 
             CoefficientGeneralZoomHOR = (int)((float)DessinXMax * 0.975f);

@@ -306,7 +306,7 @@ namespace GeoJeu2015
                          {
                              myFillBrush.Color = Color.LimeGreen;
                          }
-                         else if (l.GetParticulariteModeJeu() == 0)
+                         else if (l.GetParticulariteModeJeu() == ObjPays.EtatPossibleModeJeu.R_RESTE_A_DECOUVRIR)
                          {
                              myFillBrush.Color = _CouleurFondParDefaut;
                          }

@@ -109,7 +109,7 @@ namespace GeoJeu2015
                     _JeuMonPaysATrouver = _MonContinentActif.liste_pays_du_continent[_JeuIndicePaysATrouver];
                 
                 } while (_MonContinentActif.liste_pays_du_continent[_JeuIndicePaysATrouver].GetParticulariteModeJeu()
-                            != 0);
+                            != ObjPays.EtatPossibleModeJeu.R_RESTE_A_DECOUVRIR);
 
                 
                 //On marque ce pays afin de ne pas le prendre en compte pour le reste du
@@ -147,7 +147,7 @@ namespace GeoJeu2015
                     _JeuIndicePaysATrouver = RandomNumber(0, _MonContinentActif.GetNombrePays());
  
                 } while (_MonContinentActif.liste_pays_du_continent[_JeuIndicePaysATrouver].GetParticulariteModeJeu()
-                            != 0);
+                            != ObjPays.EtatPossibleModeJeu.R_RESTE_A_DECOUVRIR);
  
                 // On met réinitialise le nouveau nouveau pays en question.
                 _JeuMonPaysATrouver = _MonContinentActif.liste_pays_du_continent[_JeuIndicePaysATrouver];
