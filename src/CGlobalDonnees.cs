@@ -35,8 +35,6 @@ namespace GeoJeu2015
         public string[] EnsembleDesScores;
         private string m_strVersion;
 
-        public string tempstring;
-
         public CGlobalDonnees()
         {
             // GESTION DIMENSION ECRAN
@@ -52,8 +50,8 @@ namespace GeoJeu2015
                 DessinYMax = (int)ETaillesCibles.HauteurPictureBox;
             }
 
-            CoefficientGeneralZoomHOR = (int)((float)DessinXMax * 0.975f);
-            CoefficientGeneralZoomVER = (int)((float)DessinYMax * 0.975f);
+            CoefficientGeneralZoomHOR = (int)(DessinXMax * 0.975f);
+            CoefficientGeneralZoomVER = (int)(DessinYMax * 0.975f);
                                     
             //RECUPERATION REPERTOIRES
             CheminRepertoireCourant = Directory.GetCurrentDirectory();
@@ -135,7 +133,6 @@ namespace GeoJeu2015
             
             ObjTempFrontiere.SetNomFrontiere(linesDecodees[repere + 1]);
             ObjTempFrontiere.SetNombrePoints(Convert.ToInt32(linesDecodees[repere + 2]));
-            int NbPoints = 0;
             int tempRepere = repere + 3;
 
             for (int cpt = 0; cpt < ObjTempFrontiere.GetNombrePoints(); cpt++)
@@ -146,8 +143,6 @@ namespace GeoJeu2015
                 ObjTempFrontiere.SetPointYMax(Math.Max(ObjTempFrontiere.GetPointYMax(), Convert.ToInt32(linesDecodees[tempRepere + 1])));
                 ObjTempFrontiere.SetPointXMin(Math.Min(ObjTempFrontiere.GetPointXMin(), Convert.ToInt32(linesDecodees[tempRepere])));
                 ObjTempFrontiere.SetPointYMin(Math.Min(ObjTempFrontiere.GetPointYMin(), Convert.ToInt32(linesDecodees[tempRepere + 1])));                
-                
-                NbPoints++;
                 
                 tempRepere = tempRepere + 2;
                 
@@ -259,13 +254,13 @@ namespace GeoJeu2015
                 }
             }
             
-            float FacteurX = (float)((float)ObjTempPays.GetPointXMax() - (float)ObjTempPays.GetPointXMin()) / CoefficientGeneralZoomHOR;
-            float FacteurY = (float)((float)ObjTempPays.GetPointYMax() - (float)ObjTempPays.GetPointYMin()) / CoefficientGeneralZoomVER;
+            float FacteurX = (float)(ObjTempPays.GetPointXMax() - ObjTempPays.GetPointXMin()) / CoefficientGeneralZoomHOR;
+            float FacteurY = (float)(ObjTempPays.GetPointYMax() - ObjTempPays.GetPointYMin()) / CoefficientGeneralZoomVER;
 
-            ObjTempPays.CoefficientZoom = Math.Min((float)(1.0f / FacteurX), (float)(1.0f / FacteurY));
+            ObjTempPays.CoefficientZoom = Math.Min(1.0f / FacteurX, 1.0f / FacteurY);
 
-            float DecalageHorizontal = (float)(ObjTempPays.GetPointXMin() - ((float)(DessinXMax / ObjTempPays.CoefficientZoom) - (ObjTempPays.GetPointXMax() - ObjTempPays.GetPointXMin())) / 2);
-            float DecalageVertical = (float)(ObjTempPays.GetPointYMin() - ((float)(DessinYMax / ObjTempPays.CoefficientZoom) - (ObjTempPays.GetPointYMax() - ObjTempPays.GetPointYMin())) / 2);
+            float DecalageHorizontal = ObjTempPays.GetPointXMin() - (DessinXMax / ObjTempPays.CoefficientZoom - (ObjTempPays.GetPointXMax() - ObjTempPays.GetPointXMin())) / 2;
+            float DecalageVertical = ObjTempPays.GetPointYMin() - (DessinYMax / ObjTempPays.CoefficientZoom - (ObjTempPays.GetPointYMax() - ObjTempPays.GetPointYMin())) / 2;
 
             ObjTempPays.SetDecalageHorizontal(DecalageHorizontal);
             ObjTempPays.SetDecalageVertical(DecalageVertical);
@@ -274,15 +269,14 @@ namespace GeoJeu2015
             foreach (List<Point> ListeDePoints in ObjTempPays.GetListeDePointsDuPays())
             {
                 tempList = new List<PointF>();
-                tempList.Clear();
 
                 foreach (Point TabTemp in ListeDePoints)
                 {
-                    tempList.Add(new PointF((float)(TabTemp.X - DecalageHorizontal), (float)(TabTemp.Y - DecalageVertical)));
-                    ObjTempPays.SetPointXMaxZoom(Math.Max(ObjTempPays.GetPointXMaxZoom(), (float)(TabTemp.X - DecalageHorizontal)));
-                    ObjTempPays.SetPointYMaxZoom(Math.Max(ObjTempPays.GetPointYMaxZoom(), (float)(TabTemp.Y - DecalageVertical)));
-                    ObjTempPays.SetPointXMinZoom(Math.Min(ObjTempPays.GetPointXMinZoom(), (float)(TabTemp.X - DecalageHorizontal)));
-                    ObjTempPays.SetPointYMinZoom(Math.Min(ObjTempPays.GetPointYMinZoom(), (float)(TabTemp.Y - DecalageVertical)));
+                    tempList.Add(new PointF(TabTemp.X - DecalageHorizontal, TabTemp.Y - DecalageVertical));
+                    ObjTempPays.SetPointXMaxZoom(Math.Max(ObjTempPays.GetPointXMaxZoom(), TabTemp.X - DecalageHorizontal));
+                    ObjTempPays.SetPointYMaxZoom(Math.Max(ObjTempPays.GetPointYMaxZoom(), TabTemp.Y - DecalageVertical));
+                    ObjTempPays.SetPointXMinZoom(Math.Min(ObjTempPays.GetPointXMinZoom(), TabTemp.X - DecalageHorizontal));
+                    ObjTempPays.SetPointYMinZoom(Math.Min(ObjTempPays.GetPointYMinZoom(), TabTemp.Y - DecalageVertical));
                 }
 
                 ObjTempPays.AddPointsToPaysZoomDuPays(tempList);
@@ -360,13 +354,13 @@ namespace GeoJeu2015
             
             List<PointF> tempList;
 
-            float FacteurX = (float)((float)ObjTempContinent.GetPointXMax() - (float)ObjTempContinent.GetPointXMin()) / CoefficientGeneralZoomHOR;
-            float FacteurY = (float)((float)ObjTempContinent.GetPointYMax() - (float)ObjTempContinent.GetPointYMin()) / CoefficientGeneralZoomVER;
+            float FacteurX = (float)(ObjTempContinent.GetPointXMax() - ObjTempContinent.GetPointXMin()) / CoefficientGeneralZoomHOR;
+            float FacteurY = (float)(ObjTempContinent.GetPointYMax() - ObjTempContinent.GetPointYMin()) / CoefficientGeneralZoomVER;
 
-            ObjTempContinent.CoefficientZoom = Math.Min((float)(1.0f / FacteurX), (float)(1.0f / FacteurY));
+            ObjTempContinent.CoefficientZoom = Math.Min(1.0f / FacteurX, 1.0f / FacteurY);
 
-            int DecalageHorizontal = (int)((float)ObjTempContinent.GetPointXMin() - ((float)(DessinXMax / ObjTempContinent.CoefficientZoom) - (ObjTempContinent.GetPointXMax() - ObjTempContinent.GetPointXMin())) / 2);
-            int DecalageVertical = (int)((float)ObjTempContinent.GetPointYMin() - ((float)(DessinYMax / ObjTempContinent.CoefficientZoom) - (ObjTempContinent.GetPointYMax() - ObjTempContinent.GetPointYMin())) / 2);
+            int DecalageHorizontal = (int)(ObjTempContinent.GetPointXMin() - (DessinXMax / ObjTempContinent.CoefficientZoom - (ObjTempContinent.GetPointXMax() - ObjTempContinent.GetPointXMin())) / 2);
+            int DecalageVertical = (int)(ObjTempContinent.GetPointYMin() - (DessinYMax / ObjTempContinent.CoefficientZoom - (ObjTempContinent.GetPointYMax() - ObjTempContinent.GetPointYMin())) / 2);
 
             foreach (ObjPays objTempPays in ObjTempContinent.liste_pays_du_continent)
             {
@@ -376,12 +370,12 @@ namespace GeoJeu2015
 
                     foreach (Point TabTemp in ListeDePoints)
                     {
-                        tempList.Add(new PointF((float)(TabTemp.X - DecalageHorizontal), (float)(TabTemp.Y - DecalageVertical)));
+                        tempList.Add(new PointF(TabTemp.X - DecalageHorizontal, TabTemp.Y - DecalageVertical));
 
-                        ObjTempContinent.SetPointXMaxZoom(Math.Max(ObjTempContinent.GetPointXMaxZoom(), (float)(TabTemp.X - DecalageHorizontal)));
-                        ObjTempContinent.SetPointYMaxZoom(Math.Max(ObjTempContinent.GetPointYMaxZoom(), (float)(TabTemp.Y - DecalageVertical)));
-                        ObjTempContinent.SetPointXMinZoom(Math.Min(ObjTempContinent.GetPointXMinZoom(), (float)(TabTemp.X - DecalageHorizontal)));
-                        ObjTempContinent.SetPointYMinZoom(Math.Min(ObjTempContinent.GetPointYMinZoom(), (float)(TabTemp.Y - DecalageVertical)));
+                        ObjTempContinent.SetPointXMaxZoom(Math.Max(ObjTempContinent.GetPointXMaxZoom(), TabTemp.X - DecalageHorizontal));
+                        ObjTempContinent.SetPointYMaxZoom(Math.Max(ObjTempContinent.GetPointYMaxZoom(), TabTemp.Y - DecalageVertical));
+                        ObjTempContinent.SetPointXMinZoom(Math.Min(ObjTempContinent.GetPointXMinZoom(), TabTemp.X - DecalageHorizontal));
+                        ObjTempContinent.SetPointYMinZoom(Math.Min(ObjTempContinent.GetPointYMinZoom(), TabTemp.Y - DecalageVertical));
                     }
 
                     objTempPays.AddPointsToPaysZoomDuPaysPourContinent(tempList);
@@ -396,9 +390,8 @@ namespace GeoJeu2015
             return tempRepere;
         }
 
-        public string RenvoieChaineDecryptee(string temp)
+        public string RenvoieChaineDecryptee(string ChaineADecrypter)
         {
-            string ChaineADecrypter = temp;
             int cpt = 0;
             string tempModif = "";
             int Index = 0;
@@ -424,8 +417,7 @@ namespace GeoJeu2015
         //RETAIRE LE "@" DES CHAINES
         public string GetNomValide(string NomLu)
         {
-            string NomValide = NomLu.Replace("@", " ");
-            return NomValide;
+            return NomLu.Replace("@", " ");
         }
     }
 }

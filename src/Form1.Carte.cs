@@ -11,20 +11,20 @@ namespace GeoJeu2015
         
         private void MetAJourPaysEtInformations()
         {
-            _MonPaysActif = mesGlobalDonnees.liste_continents[Convert.ToInt32(_indContinent)].liste_pays_du_continent[_indPays];
+            _MonPaysActif = mesGlobalDonnees.liste_continents[(int)_indContinent].liste_pays_du_continent[_indPays];
             _MonPaysActif.MetAJourInformationsPays(
                 labelNomPaysGauche,
                 labelPosXMax,
                 labelPosXMin,
                 labelPosYMax,
                 labelPosYMin,
-                labelZoom.Tag.ToString() ?? "0"
+                labelZoom.Tag.ToString()
                 );      
         }
 
         private void MetAJourContinentEtInformations()
         {
-            _MonContinentActif = mesGlobalDonnees.liste_continents[Convert.ToInt32(_indContinent)];
+            _MonContinentActif = mesGlobalDonnees.liste_continents[(int)_indContinent];
             _MonContinentActif.MetAJourInformationsContinent(
                 labelInfoContinent,
                 labelNomContinent,
@@ -146,7 +146,6 @@ namespace GeoJeu2015
                     foreach  (List<PointF> i in _MonPaysActif.GetListeDePointsDuPaysZoomDuPaysPourContinent())
                     {
                         g.FillPolygon(myFillBrush, i.ToArray());
-                        g.FillPolygon(myFillBrush, i.ToArray());
                         g.DrawPolygon(myBlackPen, i.ToArray());
                     }
                 }
@@ -181,12 +180,12 @@ namespace GeoJeu2015
                 Pen          myBlackPen;
                 if (_MonContinentActif.GetRefContinent()== EReferenceContinent.T_FRANCEVILLES)
                 {
-                    myBlackPen = new Pen(Color.DimGray, Convert.ToSingle(0.5));
+                    myBlackPen = new Pen(Color.DimGray, 0.5f);
 
                 }
                 else
                 {
-                    myBlackPen = new Pen(_CouleurContourDesPays, Convert.ToSingle(0.5));
+                    myBlackPen = new Pen(_CouleurContourDesPays, 0.5f);
                 }
                  SolidBrush   myFillBrush = new SolidBrush(_CouleurFondParDefaut);
                  g.ScaleTransform(_MonContinentActif.CoefficientZoom, _MonContinentActif.CoefficientZoom);
@@ -238,7 +237,7 @@ namespace GeoJeu2015
 
                      if (labelOptionMarquerRegions.BackColor == _CouleurOptionsON)
                      {
-                         Pen          newPen = new Pen(Color.Black, Convert.ToSingle(2.5));
+                         Pen          newPen = new Pen(Color.Black, 2.5f);
 
                          foreach (ObjPays p in _MonContinentActif.liste_pays_du_continent)
                          {
@@ -249,7 +248,6 @@ namespace GeoJeu2015
                                  {
                                      
                                      List<PointF> maliste = new List<PointF>();
-                                     maliste.Clear();
                                      
                                      foreach (Point pt in p._ListeDesFrontieresDuPays[m].GetListeDePointsDeLaFrontiere())
                                      {
@@ -480,11 +478,11 @@ namespace GeoJeu2015
 
                           
 
-                                mesGlobalDonnees.tempstring = Path.Combine(mesGlobalDonnees.CheminRepertoireCourantDrapeaux, _MonPaysSurvole.GetNomValidePays(0).ToString() + ".bmp");
-                                if (File.Exists(mesGlobalDonnees.tempstring) == true)
+                                string CheminDrapeau = Path.Combine(mesGlobalDonnees.CheminRepertoireCourantDrapeaux, _MonPaysSurvole.GetNomValidePays(0) + ".bmp");
+                                if (File.Exists(CheminDrapeau) == true)
                                 {
                                     pictureDrapeau.Visible = true;
-                                    Bitmap TempBm = new Bitmap(mesGlobalDonnees.tempstring);
+                                    Bitmap TempBm = new Bitmap(CheminDrapeau);
                                     if (pictureDrapeau.Image != null) pictureDrapeau.Image.Dispose();
                                     pictureDrapeau.Image = new Bitmap(TempBm);
                                     TempBm.Dispose();

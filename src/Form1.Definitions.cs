@@ -1,8 +1,5 @@
-using System.IO.Ports;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Runtime;
-using System.Media;
 
 namespace GeoJeu2015
 {

@@ -13,11 +13,9 @@ namespace GeoJeu2015
 
             {
 
-                int ind;
                 listPaysPossibles.Visible = true;
                 listPaysPossibles.Items.Clear();
                 //On vide la liste des propositions
-                ind = 0;
                 foreach (ObjPays objPays in _MonContinentActif.liste_pays_du_continent)
                 {
                     //On effecuteu le transfert des valeurs sélectionnées dans une nouvelle liste
@@ -38,50 +36,39 @@ namespace GeoJeu2015
 
                         //On ajoute ce pays à la liste des propositions.
                         listPaysPossibles.Items.Add(objPays.GetNomValidePays(0));
-                        ind++;
 
                     }
                     else if (objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READDECORS1)                     // Pays décorés type 1
                     {
                         objPays.SetParticulariteModeJeu(ObjPays.EtatPossibleModeJeu.R_DECORSTYPE1);
 
-                        ind++;
 
                     }
                     else if (objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READDECORS2)                     // Pays décorés type 2
                     {
 
                         objPays.SetParticulariteModeJeu(ObjPays.EtatPossibleModeJeu.R_DECORSTYPE2);
-                        ind++;
                     }
                     else if (objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READDECORS3)                     // Pays décorés type 3
                     {
                         objPays.SetParticulariteModeJeu(ObjPays.EtatPossibleModeJeu.R_DECORSTYPE3);
-                        ind++;
                     }
                     else if (objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READDECORS4)                     // Pays décorés type 4
                     {
                         objPays.SetParticulariteModeJeu(ObjPays.EtatPossibleModeJeu.R_DECORSTYPE4);
-                        ind++;
                     }
                     else if (objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READLACS                       // Lacs
                         || objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READERREUR)                      // Erreur
                     {
 
                         objPays.SetParticulariteModeJeu(ObjPays.EtatPossibleModeJeu.R_LACS);
-                        ind++;
 
                     }
                     else if (objPays.GetTypeDePays() == ObjPays.TypeDePays.R_READNEUTREPETIT)             // Pays Neutre de petite taille
                     {
 
                         objPays.SetParticulariteModeJeu(ObjPays.EtatPossibleModeJeu.R_PAYS_NON_INCLUS);
-                        ind++;
 
-                    }
-                    else
-                    {
-                        ind++;
                     }
                 }
 
@@ -762,8 +749,8 @@ namespace GeoJeu2015
                 foreach (EReferenceContinent r_cont in System.Enum.GetValues(typeof(EReferenceContinent)))
                 {
 
-                    mesGlobalDonnees.liste_continents[System.Convert.ToInt32(r_cont)].SetHighscore(-1.0f);
-                    mesGlobalDonnees.EnsembleDesScores[System.Convert.ToInt32(r_cont)] = "-1,00";
+                    mesGlobalDonnees.liste_continents[(int)r_cont].SetHighscore(-1.0f);
+                    mesGlobalDonnees.EnsembleDesScores[(int)r_cont] = "-1,00";
 
                 }
 

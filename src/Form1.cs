@@ -15,9 +15,6 @@ namespace GeoJeu2015
             InitializeComponent();
 
             StartPosition = FormStartPosition.Manual;
-            Rectangle screen = Screen.PrimaryScreen.Bounds;
-            int screenwidth = screen.Width;
-
             this.WindowState = FormWindowState.Maximized;
 
             pictureWorld.Size = new Size(mesGlobalDonnees.DessinXMax, mesGlobalDonnees.DessinYMax);

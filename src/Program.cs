@@ -75,13 +75,13 @@ namespace GeoJeu2015
         public void MetAJourInformationsContinent(Label labelInfoContinent, Label labelNomContinent, Label labelPosXMax, Label labelPosXMin, Label labelPosYMax, Label labelPosYMin)
         {
             //Le nom du continent
-            labelNomContinent.Text = _NomValideContinent[0].ToString();
+            labelNomContinent.Text = _NomValideContinent[0];
 
             //les variables qui vont apparaître sur l'onglet des informations
             if (_Highscore >= 0)
-                labelInfoContinent.Text = _NomValideContinent[0].ToString() + "\n" + _nNbPaysHorsLacs.ToString() + " pays (" + _nNbPaysADecouvrir.ToString() + " à découvrir)\n\nMeilleure performance : " + Math.Round(_Highscore, 2) + " %";
+                labelInfoContinent.Text = _NomValideContinent[0] + "\n" + _nNbPaysHorsLacs.ToString() + " pays (" + _nNbPaysADecouvrir.ToString() + " à découvrir)\n\nMeilleure performance : " + Math.Round(_Highscore, 2) + " %";
             else
-                labelInfoContinent.Text = _NomValideContinent[0].ToString() + "\n" + _nNbPaysHorsLacs.ToString() + " pays (" + _nNbPaysADecouvrir.ToString() + " à découvrir)\n\n--- Jouer pour tester votre niveau ! ---";
+                labelInfoContinent.Text = _NomValideContinent[0] + "\n" + _nNbPaysHorsLacs.ToString() + " pays (" + _nNbPaysADecouvrir.ToString() + " à découvrir)\n\n--- Jouer pour tester votre niveau ! ---";
 
 
             //les variables que l'utilisateur n'a pas à voir
@@ -611,7 +611,7 @@ namespace GeoJeu2015
         public void MetAJourInformationsPays(Label labelNomPays, Label labelPosXMax, Label labelPosXMin, Label labelPosYMax, Label labelPosYMin, string Zoom = "0")
         {
             //Le nom du pays
-            labelNomPays.Text = _NomValidePays[0].ToString();
+            labelNomPays.Text = _NomValidePays[0];
 
             //les variables que l'utilisateur n'a pas à voir
             if (Zoom == "0")
